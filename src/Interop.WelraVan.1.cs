@@ -1,0 +1,121 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+#region xnDialogs
+
+namespace WelraVan
+{
+    #region EventArgs
+
+    /// <summary>
+    /// Delegate __xnDialogs_FileChangeEventHandler.
+    /// </summary>
+    [ComVisible(false)]
+    public
+    delegate void __xnDialogs_FileChangeEventHandler
+        ([In] Int32 hDlg);
+    /// <summary>
+    /// Delegate __xnDialogs_FolderChangeEventHandler.
+    /// </summary>
+    [ComVisible(false)]
+    public
+    delegate void __xnDialogs_FolderChangeEventHandler
+        ([In] Int32 hDlg);
+    /// <summary>
+    /// Delegate __xnDialogs_TypeChangeEventHandler.
+    /// </summary>
+    [ComVisible(false)]
+    public
+    delegate void __xnDialogs_TypeChangeEventHandler
+        ([In] Int32 hDlg);
+    #endregion
+
+    /// <summary>
+    /// The handler may change wParam and lParam. The new values go back to the COM caller.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __xnDialogs_WMCommandEventHandler
+        ([In] Int32 hDlg, [In, Out] ref Int32 wParam, 
+         [In, Out] ref Int32 lParam);
+
+    /// <summary>
+    /// hDlg is passed as a 32-bit integer.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __xnDialogs_InitDialogEventHandler
+        ([In] Int32 hDlg);
+
+    /// <summary>
+    /// Setting bCancel in the handler reports the new value back to the dialog.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __xnDialogs_DialogOKEventHandler
+        ([In, Out] ref bool bCancel);
+
+    /// <summary>
+    /// This handler takes no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __xnDialogs_DialogCloseEventHandler();
+
+    /// <summary>
+    /// Interface __xnDialogs
+    /// </summary>
+    [Guid("AC789F61-1BDD-435B-A86E-16E795327E52"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)
+    , InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
+    public interface __xnDialogs
+    {
+        /// <summary>
+        /// The dispatch ids 1 to 7 must match the ones the COM source uses when it invokes the
+        /// events. A method is found by its id, not by its name.
+        /// </summary>
+        [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void WMCommand([In] Int32 hDlg, [In, Out] ref Int32 wParam, 
+            [In, Out] ref Int32 lParam);
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void InitDialog([In] Int32 hDlg);
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void FileChange([In] Int32 hDlg);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void FolderChange([In] Int32 hDlg);
+        /// <summary>
+        /// bCancel is [In, Out], so a change made by a sink reaches the caller.
+        /// </summary>
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DialogOK([In, Out] ref bool bCancel);
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void TypeChange([In] Int32 hDlg);
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DialogClose();
+    }
+}
+#endregion
+#region xnTimer
+
+namespace WelraVan
+{
+    /// <summary>
+    /// Delgate __xnTimer_OnTimerEventHandler.
+    /// </summary>
+    [ComVisible(false)]
+    public
+    delegate void __xnTimer_OnTimerEventHandler();
+
+    /// <summary>
+    /// Interface __xnTimer
+    /// </summary>
+    [Guid("DA8C49E2-A656-414B-A8B9-106A0D4A0198"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)
+    , InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
+    public interface __xnTimer
+    {
+        /// <summary>
+        /// The timer source invokes dispatch id 1 on every tick.
+        /// </summary>
+        [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnTimer();
+    }
+}
+#endregion
