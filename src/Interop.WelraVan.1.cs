@@ -90,6 +90,91 @@ namespace WelraVan
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DialogClose();
     }
+
+    /// <summary>
+    /// Event interface of __xnDialogs. A caller subscribes through it, and the runtime hands the
+    /// subscription to __xnDialogs_EventProvider with the COM object as its container.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [ComVisible(false)]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+
+    sealed partial class __xnDialogs_EventProvider
+    {
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+        {
+            add { add_WMCommand(value); }
+            remove { remove_WMCommand(value); }
+        }
+
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+        {
+            add { add_InitDialog(value); }
+            remove { remove_InitDialog(value); }
+        }
+
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+        {
+            add { add_FileChange(value); }
+            remove { remove_FileChange(value); }
+        }
+
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+        {
+            add { add_FolderChange(value); }
+            remove { remove_FolderChange(value); }
+        }
+
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+        {
+            add { add_DialogOK(value); }
+            remove { remove_DialogOK(value); }
+        }
+
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+        {
+            add { add_TypeChange(value); }
+            remove { remove_TypeChange(value); }
+        }
+
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+        {
+            add { add_DialogClose(value); }
+            remove { remove_DialogClose(value); }
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: under the lock, unadvises every helper still held and
+        /// releases the connection point. Like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__xnDialogs_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            { System.Threading.Monitor.Exit(this); }
+        }
+    }
 }
 #endregion
 #region xnTimer
@@ -116,6 +201,49 @@ namespace WelraVan
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnTimer();
+    }
+
+    /// <summary>
+    /// Event interface of __xnTimer. A caller subscribes through it, and the runtime hands the
+    /// subscription to __xnTimer_EventProvider with the COM object as its container.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [ComVisible(false)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
+
+    sealed partial class __xnTimer_EventProvider
+    {
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { add_OnTimer(value); }
+            remove { remove_OnTimer(value); }
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: under the lock, unadvises every helper still held and
+        /// releases the connection point. Like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__xnTimer_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            { System.Threading.Monitor.Exit(this); }
+        }
     }
 }
 #endregion

@@ -177,3 +177,23 @@ namespace WelraVan
     }
 }
 #endregion
+
+#region xnGuiXP
+namespace WelraVan
+{
+    /// <summary>
+    /// SystemMetrics: the Win32 system-metric indices that xnGetSystemMetrics takes.
+    /// </summary>
+    public enum xn_eSystemMetrics
+    {
+        /// <summary>
+        /// SM_CXSCREEN
+        /// </summary>
+        SM_CXSCREEN = 0,
+        /// <summary>
+        /// SM_CYSCREEN
+        /// </summary>
+        SM_CYSCREEN = 1,
+    }
+}
+#endregion
