@@ -131,18 +131,11 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            // These 16 bytes form the interface id that FindConnectionPoint is asked for. They
-            // must match the event interface the sink helper implements.
-            Guid tmpGuid = new Guid(new byte[]
-                {
-                    0x61, 0x9f, 0x78, 0xac, 0xdd, 0x1b, 0x5b, 0x43,
-                    0xa8, 0x6e, 0x16, 0xe7, 0x95, 0x32, 0x7e, 0x52
-                });
+            // FindConnectionPoint is asked for the event interface that the sink helper implements.
+            Guid eventInterfaceId = typeof(__xnDialogs).GUID;
             // If the container does not support this interface, FindConnectionPoint fails here.
             // m_ConnectionPoint then stays null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
             // The list is created only after the connection point has been obtained, so both
             // become non-null together.
             m_aEventSinkHelpers = new ArrayList();
@@ -666,16 +659,9 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            // These 16 bytes form the interface id requested from the container. They must match
-            // the interface that __xnTimer_SinkHelper implements.
-            Guid tmpGuid = new Guid(new byte[]
-                {
-                    0xe2, 0x49, 0x8c, 0xda, 0x56, 0xa6, 0x4b, 0x41,
-                    0xa8, 0xb9, 0x10, 0x6a, 0x0d, 0x4a, 0x01, 0x98
-                });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            // The container is asked for the interface that __xnTimer_SinkHelper implements.
+            Guid eventInterfaceId = typeof(__xnTimer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
