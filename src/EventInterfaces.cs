@@ -182,7 +182,7 @@ namespace WelraVan
 namespace WelraVan
 {
     /// <summary>
-    /// Delgate __xnTimer_OnTimerEventHandler.
+    /// Delegate __xnTimer_OnTimerEventHandler.
     /// </summary>
     [ComVisible(false)]
     public
